@@ -95,6 +95,7 @@ namespace Destoon标签管理工具
             content.Visible = true;
             BtCopy.Visible = true;
             panel1.Visible = true;
+            groupBox1.Visible = true;
             if (Xitong != null)
             {
                 // Controls.Clear detaches the previous panel form without disposing it, so that
@@ -120,6 +121,7 @@ namespace Destoon标签管理工具
             content.Visible = true;
             BtCopy.Visible = true;
             panel1.Visible = true;
+            groupBox1.Visible = true;
             if (Changyong != null)
             {
                 panel1.Controls.Clear();
@@ -138,6 +140,7 @@ namespace Destoon标签管理工具
             content.Visible = true;
             BtCopy.Visible = true;
             panel1.Visible = true;
+            groupBox1.Visible = true;
             if (Leibiao != null)
             {
                 panel1.Controls.Clear();
@@ -156,6 +159,7 @@ namespace Destoon标签管理工具
             content.Visible = true;
             BtCopy.Visible = true;
             panel1.Visible = true;
+            groupBox1.Visible = true;
             if (Leirong != null)
             {
                 panel1.Controls.Clear();
@@ -174,6 +178,7 @@ namespace Destoon标签管理工具
             content.Visible = true;
             BtCopy.Visible = true;
             panel1.Visible = true;
+            groupBox1.Visible = true;
             if (Shangpu != null)
             {
                 panel1.Controls.Clear();
@@ -192,6 +197,7 @@ namespace Destoon标签管理工具
             content.Visible = true;
             BtCopy.Visible = true;
             panel1.Visible = true;
+            groupBox1.Visible = true;
             if (Mobile != null)
             {
                 panel1.Controls.Clear();
@@ -210,6 +216,7 @@ namespace Destoon标签管理工具
             content.Visible = true;
             BtCopy.Visible = true;
             panel1.Visible = true;
+            groupBox1.Visible = true;
             if (Function != null)
             {
                 panel1.Controls.Clear();
@@ -228,6 +235,7 @@ namespace Destoon标签管理工具
             content.Visible = true;
             BtCopy.Visible = true;
             panel1.Visible = true;
+            groupBox1.Visible = true;
             if (Extent != null)
             {
                 panel1.Controls.Clear();
@@ -241,7 +249,7 @@ namespace Destoon标签管理工具
 
         /// <summary>
         /// Shows only panel2, whose browser loads the wizard page at the Url set in the designer.
-        /// groupBox1 is hidden here, and none of the panel handlers shows it again.
+        /// groupBox1 is hidden here, and each panel handler shows it again.
         /// </summary>
         private void Nav9_Click(object sender, EventArgs e)
         {
@@ -294,9 +302,6 @@ namespace Destoon标签管理工具
             Tpl.ShowDialog();
         }
 
-        /// <summary>
-        /// Unlike the other two about handlers, this one leaves about's caption as last set.
-        /// </summary>
         private void 软件介绍ToolStripMenuItem_Click(object sender, EventArgs e)
         {
                 content.Visible = false;
@@ -306,6 +311,7 @@ namespace Destoon标签管理工具
                 panel2.Visible = false;
                 webtag.Visible = false;
                 about.Visible = true;
+                about.Text = "软件介绍";
 
                 // The first line assigns instead of appending, which drops any text left by
                 // another about handler.

@@ -101,7 +101,7 @@ parentid=0   为上级分类id 调用顶级分类时为 0";
         {
             // &#95; is inserted exactly as written, because assigning Text does not decode HTML
             // entities.
-            Welvitix.pWin.content.Text = @"<!--{php $tags=tag(""table=destoon&#95;member m,destoon&#95;company c&prefix=&condition=m.userid=c.userid and catids like '%,"".$catid."",%'&catid=$catidareaid=$cityid&pagesize=10&page=$page&showpage=1&order=c.vip desc&&template=list-company"");}-->";
+            Welvitix.pWin.content.Text = @"<!--{php $tags=tag(""table=destoon&#95;member m,destoon&#95;company c&prefix=&condition=m.userid=c.userid and catids like '%,"".$catid."",%'&catid=$catid&areaid=$cityid&pagesize=10&page=$page&showpage=1&order=c.vip desc&&template=list-company"");}-->";
         }
 
         private void RadioButton10_CheckedChanged(object sender, EventArgs e)
@@ -319,7 +319,7 @@ function ask_fxb($page) {
 {loop $tags $i $t}
 这里是循环模板
 {/loop}
-其中 &catid=1  中的1为地区id 换成你要调用的即可。";
+其中 &catid=1  中的1为分类id 换成你要调用的即可。";
         }
 
         private void RadioButton19_CheckedChanged(object sender, EventArgs e)
@@ -347,9 +347,9 @@ function ask_fxb($page) {
 
         private void RadioButton4_CheckedChanged(object sender, EventArgs e)
         {
-            Welvitix.pWin.content.Text = @"{php $tags=tag(""table=ad&condition=status=3 and pid=61&araid=$cityid&order=listorder asc,aid desc&template=null"");}
+            Welvitix.pWin.content.Text = @"{php $tags=tag(""table=ad&condition=status=3 and pid=61&areaid=$cityid&order=listorder asc,aid desc&template=null"");}
            {loop $tags $i $t}
-            <li class=""item"" style=""left:0px;""> <a href=""{t[image_url]}"" target=""_blank""><img src=""{$t[image_src]}"" width=""850"" height=""390""></a>
+            <li class=""item"" style=""left:0px;""> <a href=""{$t[image_url]}"" target=""_blank""><img src=""{$t[image_src]}"" width=""850"" height=""390""></a>
               <div class=""item_txt"">
                 <h3>{$t[title]}</h3>
               </div>

@@ -477,9 +477,7 @@ namespace Destoon标签管理工具
 
         private void RadioButton64_CheckedChanged(object sender, EventArgs e)
         {
-            // Shares the dcurl name with the handler above but fills $par with a different
-            // default, so the two buttons show different text.
-            Welvitix.pWin.content.Text = "dcurl($url, $par = 'd301($url)')";
+            Welvitix.pWin.content.Text = "d301($url)";
         }
 
         private void RadioButton70_CheckedChanged(object sender, EventArgs e)
@@ -566,9 +564,7 @@ namespace Destoon标签管理工具
 
         private void RadioButton84_CheckedChanged(object sender, EventArgs e)
         {
-            // The last parameter $t has no default while the ones before it do. The string is
-            // shown exactly as written.
-            Welvitix.pWin.content.Text = "ajax_area_select($name = 'areaid', $title = '', $areaid = 0, $extend = '', $deep = 0,$t)  \r\n地区下拉加载";
+            Welvitix.pWin.content.Text = "ajax_area_select($name = 'areaid', $title = '', $areaid = 0, $extend = '', $deep = 0)  \r\n地区下拉加载";
         }
 
         private void RadioButton83_CheckedChanged(object sender, EventArgs e)

@@ -253,13 +253,9 @@ namespace Destoon标签管理工具
 			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
 		}
 
-		/// <summary>
-		/// The spaced-out tag text is shown exactly as written, because nothing here parses or
-		/// normalizes it.
-		/// </summary>
 		private void RadioButton8_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{if $head_mobile} \r\n< meta http - equiv = \"mobile -agent\" content = \"format=html5;url={$head_mobile}\" >\r\n{/if}";
+			Destoon标签管理工具.Welvitix.pWin.content.Text = "{if $head_mobile} \r\n<meta http-equiv=\"mobile-agent\" content=\"format=html5;url={$head_mobile}\">\r\n{/if}";
 		}
 
 		/// <summary>
@@ -283,12 +279,9 @@ namespace Destoon标签管理工具
 			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
 		}
 
-		/// <summary>
-		/// The snippet text is shown exactly as stored, with no completion or trimming.
-		/// </summary>
 		private void RadioButton10_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "<div class=\"m head_s\" id=\"destoon&#95;space\"></div>\r\n在内容加入收藏时，必须要有这东西 id=\"destoon_spa";
+			Destoon标签管理工具.Welvitix.pWin.content.Text = "<div class=\"m head_s\" id=\"destoon&#95;space\"></div>\r\n在内容加入收藏时，必须要有这东西 id=\"destoon_space\"";
 		}
 
 		private void RadioButton37_CheckedChanged(object sender, EventArgs e)
@@ -303,7 +296,7 @@ namespace Destoon标签管理工具
 
 		private void RadioButton12_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{if $CSS}\r\n{loop $CSS $css}\r\n<link rel=\"stylesheet\" type=\"text/css\" href=\"{DT_SKIN}{$css}.css\"/>\r\n{/loop}\r\n{/if}\"";
+			Destoon标签管理工具.Welvitix.pWin.content.Text = "{if $CSS}\r\n{loop $CSS $css}\r\n<link rel=\"stylesheet\" type=\"text/css\" href=\"{DT_SKIN}{$css}.css\"/>\r\n{/loop}\r\n{/if}";
 		}
 
 		/// <summary>
@@ -595,7 +588,7 @@ namespace Destoon标签管理工具
 
 		private void RadioButton92_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[14][linkurl]}";
+			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[12][linkurl]}";
 		}
 
 		private void RadioButton89_CheckedChanged(object sender, EventArgs e)
@@ -696,7 +689,7 @@ namespace Destoon标签管理工具
 
 		private void RadioButton74_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[14][name]}";
+			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[12][name]}";
 		}
 
 		private void RadioButton70_CheckedChanged(object sender, EventArgs e)

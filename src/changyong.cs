@@ -141,14 +141,15 @@ parentid=0   为上级分类id 调用顶级分类时为 0";
         private void RadioButton12_CheckedChanged(object sender, EventArgs e)
         {
             // The pasted helper buckets an age in seconds: under 60 gives seconds, under 3600
-            // minutes, under 86400 hours, under 259200 (3 × 86400) days, and anything older gives
-            // a full date. Example: 7,500 seconds gives floor(7500/3600) = 2, shown as "2小时前".
+            // minutes, under 86400 hours, under 259200 (3 × 86400) days, and anything older, or a
+            // time later than now, gives a full date. Example: 7,500 seconds gives
+            // floor(7500/3600) = 2, shown as "2小时前".
             Welvitix.pWin.content.Text = @"function timetodate2($show_time) {
 	$now_time = date(""Y-m-d H:i:s"",time());
 	$now_time = strtotime($now_time);
 	$dur = $now_time - $show_time;
 	if($dur < 0){
-		return $the_time;
+		return date(""Y-m-d H:i:s"",$show_time);
 	}else{
 		if($dur < 60){
 			return $dur.'秒前';

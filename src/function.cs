@@ -225,7 +225,7 @@ namespace Destoon标签管理工具
         {
             // Uses \r\n because a multiline Windows Forms TextBox only breaks lines on CRLF. This
             // puts the signature on the first line and each example call on a line of its own.
-            Welvitix.pWin.content.Text = "useravatar($var, $size = '', $isusername = 1, $real = 0)\r\n中头像{ useravatar($username)}\r\n大头像{useravatar($username,'large')}\r\n小头像{useravatar($username,'small')}";
+            Welvitix.pWin.content.Text = "useravatar($var, $size = '', $isusername = 1, $real = 0)\r\n中头像{useravatar($username)}\r\n大头像{useravatar($username,'large')}\r\n小头像{useravatar($username,'small')}";
         }
 
         private void RadioButton11_CheckedChanged(object sender, EventArgs e)//空的
@@ -247,7 +247,7 @@ namespace Destoon标签管理工具
         {
             // Shows a usage example rather than a signature. The braces follow the template-tag
             // syntax the other examples use.
-            Welvitix.pWin.content.Text = "示例,替换缩略图原图地址{ str_replace('.thumb.jpg', '', $v[thumb])}";
+            Welvitix.pWin.content.Text = "示例,替换缩略图原图地址{str_replace('.thumb.jpg', '', $v[thumb])}";
         }
 
         private void RadioButton7_CheckedChanged(object sender, EventArgs e)//伪静态

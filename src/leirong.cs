@@ -76,7 +76,7 @@ namespace Destoon标签管理工具
             // match, because Mshow('order') works with the c_ prefixed div.
             Welvitix.pWin.content.Text = "在需要点击加载交易记录的按钮上加上 onclick=\"Mshow('order'); \"\r\n";
             Welvitix.pWin.content.Text += "显示交易记录的div加上 id=\"c_order\"\r\n";
-            Welvitix.pWin.content.Text += "引入<script type=\"text/javascript\" src=\"{ DT_STATIC}file/script/mall.js\"></script>\r\n";
+            Welvitix.pWin.content.Text += "引入<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/mall.js\"></script>\r\n";
         }
 
         private void radioButton39_CheckedChanged(object sender, EventArgs e)
@@ -91,7 +91,7 @@ namespace Destoon标签管理工具
         {
             // Assigns first so the previous snippet is cleared before the second line is appended.
             Welvitix.pWin.content.Text = "在要调用内容的地方插入：<div id=\"content\">{template 'content', 'chip'}</div>\r\n";
-            Welvitix.pWin.content.Text += "在页面中引入js：{if $content}<script type=\"text/javascript\" src=\"{ DT_STATIC}file/script/content.js\"></script>{/if}";
+            Welvitix.pWin.content.Text += "在页面中引入js：{if $content}<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/content.js\"></script>{/if}";
 
         }
 
@@ -149,7 +149,7 @@ namespace Destoon标签管理工具
         {
             // The counter element must carry id="hits". radioButton22's field snippet uses that
             // same id.
-            Welvitix.pWin.content.Text = "在浏览次数地方加上id=\"hits\",<span id=\"hits\">{$hits}</span>\r\n然后引入默认模板header.htm里面的js\r\n内容页模板引入{if $content}<script type=\"text/javascript\" src=\"{ DT_STATIC}file/script/content.js\"></script>{/if}";
+            Welvitix.pWin.content.Text = "在浏览次数地方加上id=\"hits\",<span id=\"hits\">{$hits}</span>\r\n然后引入默认模板header.htm里面的js\r\n内容页模板引入{if $content}<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/content.js\"></script>{/if}";
         }
 
         private void radioButton17_CheckedChanged(object sender, EventArgs e)
@@ -231,36 +231,36 @@ namespace Destoon标签管理工具
         {
             // Assigns first to drop the previous snippet; the lines after it append.
             Welvitix.pWin.content.Text = "{if $a2}\r\n";
-            Welvitix.pWin.content.Text += "< div class=\"step_price\">\r\n";
-            Welvitix.pWin.content.Text += "< table width =\"100%\" cellpadding=\"6\" cellspacing=\"0\">\r\n";
-            Welvitix.pWin.content.Text += "< tr>\r\n";
-            Welvitix.pWin.content.Text += "< td>起批</td>\r\n";
-            Welvitix.pWin.content.Text += " < td>{$a1 }-{$a2}{$unit}</td>\r\n";
+            Welvitix.pWin.content.Text += "<div class=\"step_price\">\r\n";
+            Welvitix.pWin.content.Text += "<table width =\"100%\" cellpadding=\"6\" cellspacing=\"0\">\r\n";
+            Welvitix.pWin.content.Text += "<tr>\r\n";
+            Welvitix.pWin.content.Text += "<td>起批</td>\r\n";
+            Welvitix.pWin.content.Text += "<td>{$a1}-{$a2}{$unit}</td>\r\n";
             Welvitix.pWin.content.Text += "{if $a3}\r\n";
-            Welvitix.pWin.content.Text += "< td>{$a2+1}-{$a3}{$unit}</td>\r\n";
-            Welvitix.pWin.content.Text += "< td>{$a3}{$unit}以上</td>\r\n";
+            Welvitix.pWin.content.Text += "<td>{$a2+1}-{$a3}{$unit}</td>\r\n";
+            Welvitix.pWin.content.Text += "<td>{$a3}{$unit}以上</td>\r\n";
             Welvitix.pWin.content.Text += "{else}\r\n";
-            Welvitix.pWin.content.Text += "< td>{$a2+1}{$unit}以上</td>\r\n";
+            Welvitix.pWin.content.Text += "<td>{$a2+1}{$unit}以上</td>\r\n";
             Welvitix.pWin.content.Text += "{/if}\r\n";
             Welvitix.pWin.content.Text += "</tr>\r\n";
-            Welvitix.pWin.content.Text += " < tr>\r\n";
-            Welvitix.pWin.content.Text += "< td>价格</td>\r\n";
-            Welvitix.pWin.content.Text += "< td class=\"f_price\">{$DT[money_sign]}<span class=\"px13\">{$p1}</span></td>\r\n";
-            Welvitix.pWin.content.Text += "{ if $a3}\r\n";
-            Welvitix.pWin.content.Text += "< td class=\"f_price\">{$DT[money_sign]}<span class=\"px13\">{$p2}</span></td>\r\n";
-            Welvitix.pWin.content.Text += "< td class=\"f_price\">{$DT[money_sign]}<span class=\"px13\">{$p3}</span></td>\r\n";
+            Welvitix.pWin.content.Text += "<tr>\r\n";
+            Welvitix.pWin.content.Text += "<td>价格</td>\r\n";
+            Welvitix.pWin.content.Text += "<td class=\"f_price\">{$DT[money_sign]}<span class=\"px13\">{$p1}</span></td>\r\n";
+            Welvitix.pWin.content.Text += "{if $a3}\r\n";
+            Welvitix.pWin.content.Text += "<td class=\"f_price\">{$DT[money_sign]}<span class=\"px13\">{$p2}</span></td>\r\n";
+            Welvitix.pWin.content.Text += "<td class=\"f_price\">{$DT[money_sign]}<span class=\"px13\">{$p3}</span></td>\r\n";
             Welvitix.pWin.content.Text += "{else}\r\n";
-            Welvitix.pWin.content.Text += " < td class=\"f_price\">{$DT[money_sign]}<span class=\"px13\">{$p2}</span></td>\r\n";
+            Welvitix.pWin.content.Text += "<td class=\"f_price\">{$DT[money_sign]}<span class=\"px13\">{$p2}</span></td>\r\n";
             Welvitix.pWin.content.Text += "{/if}\r\n";
             Welvitix.pWin.content.Text += "</tr>\r\n";
             Welvitix.pWin.content.Text += "</table>\r\n";
             Welvitix.pWin.content.Text += "</div>\r\n";
             Welvitix.pWin.content.Text += "{/if}\r\n";
-            Welvitix.pWin.content.Text += " < table width =\"100%\" cellpadding=\"5\" cellspacing=\"5\">\r\n";
-            Welvitix.pWin.content.Text += "{ if !$a2}\r\n";
-            Welvitix.pWin.content.Text += " < tr>\r\n";
-            Welvitix.pWin.content.Text += "< td>单价：</td>\r\n";
-            Welvitix.pWin.content.Text += "< td class=\"f_price\">{$DT[money_sign]}<span class=\"px16\">{$price}</span></td>\r\n";
+            Welvitix.pWin.content.Text += "<table width =\"100%\" cellpadding=\"5\" cellspacing=\"5\">\r\n";
+            Welvitix.pWin.content.Text += "{if !$a2}\r\n";
+            Welvitix.pWin.content.Text += "<tr>\r\n";
+            Welvitix.pWin.content.Text += "<td>单价：</td>\r\n";
+            Welvitix.pWin.content.Text += "<td class=\"f_price\">{$DT[money_sign]}<span class=\"px16\">{$price}</span></td>\r\n";
             Welvitix.pWin.content.Text += "</tr>\r\n";
             Welvitix.pWin.content.Text += "{/if}\r\n";
         }

@@ -219,7 +219,7 @@ namespace Destoon标签管理工具
 		/// </summary>
 		private void RadioButton3_CheckedChanged(object sender, EventArgs e)
 		{
-			string text = "模板放在模板主目录调用方法\r\n{ template '模板名'}\r\n\r\n模板放在模板子目录调用方法\r\n{ template '模板名'，'文件夹'}";
+			string text = "模板放在模板主目录调用方法\r\n{template '模板名'}\r\n\r\n模板放在模板子目录调用方法\r\n{template '模板名', '文件夹'}";
 			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
 		}
 
@@ -264,7 +264,7 @@ namespace Destoon标签管理工具
 		/// </summary>
 		private void RadioButton4_CheckedChanged(object sender, EventArgs e)
 		{
-			string text = "<div class=\"menu\">\r\n< ul >\r\n< li{ if $moduleid < 4} class=\"menuon\"{/if}><a href = \"{$MODULE[1][linkurl]}\" >< span > 首页 </ span ></ a ></ li >{loop $MODULE $m}{if $m[ismenu]}<li{if $m[moduleid]==$moduleid} class=\"menuon\"{/if}><a href = \"{$m[linkurl]}\"{if $m[isblank]} target=\"_blank\"{/if}><span{if $m[style]} style=\"color:{$m[style]}; \"{/if}>{$m[name]}</span></a></li>{/if}{/loop}\r\n</ul>\r\n</div>";
+			string text = "<div class=\"menu\">\r\n<ul>\r\n<li{if $moduleid < 4} class=\"menuon\"{/if}><a href = \"{$MODULE[1][linkurl]}\" ><span> 首页 </span></a></li>{loop $MODULE $m}{if $m[ismenu]}<li{if $m[moduleid]==$moduleid} class=\"menuon\"{/if}><a href = \"{$m[linkurl]}\"{if $m[isblank]} target=\"_blank\"{/if}><span{if $m[style]} style=\"color:{$m[style]}; \"{/if}>{$m[name]}</span></a></li>{/if}{/loop}\r\n</ul>\r\n</div>";
 			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
 		}
 
@@ -635,12 +635,9 @@ namespace Destoon标签管理工具
 			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[模块id][linkurl]}";
 		}
 
-		/// <summary>
-		/// The leading spaces inside the braces are shown exactly as stored.
-		/// </summary>
 		private void RadioButton15_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{ extendurl('link')} { rewrite('index.php?action=reg')}";
+			Destoon标签管理工具.Welvitix.pWin.content.Text = "{extendurl('link')} {rewrite('index.php?action=reg')}";
 		}
 
 		private void RadioButton26_CheckedChanged(object sender, EventArgs e)

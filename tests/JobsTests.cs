@@ -64,6 +64,34 @@ public class JobsTests : IDisposable
         Assert.Equal(snippet, Editor);
     }
 
+    [Theory]
+    [InlineData("Nav1", "RadioButton3", "{template '模板名'}\r\n\r\n模板放在模板子目录调用方法\r\n{template '模板名', '文件夹'}")]
+    [InlineData("Nav1", "RadioButton4", "<ul>\r\n<li{if $moduleid < 4} class=\"menuon\"{/if}>")]
+    [InlineData("Nav1", "RadioButton15", "{extendurl('link')} {rewrite('index.php?action=reg')}")]
+    [InlineData("Nav2", "RadioButton4", "<a href=\"{$t[image_url]}\"")]
+    [InlineData("Nav4", "radioButton16", "src=\"{DT_STATIC}file/script/content.js\"")]
+    [InlineData("Nav4", "radioButton20", "src=\"{DT_STATIC}file/script/content.js\"")]
+    [InlineData("Nav4", "radioButton38", "src=\"{DT_STATIC}file/script/mall.js\"")]
+    [InlineData("Nav4", "radioButton40", "<td>{$a1}-{$a2}{$unit}</td>")]
+    [InlineData("Nav7", "RadioButton8", "{str_replace('.thumb.jpg', '', $v[thumb])}")]
+    [InlineData("Nav7", "RadioButton12", "中头像{useravatar($username)}")]
+    public void SnippetsWriteTagsThatTheTemplateParses(string menu, string button, string part)
+    {
+        Click(menu);
+        app.Ui(() => App.Field<RadioButton>(Panel1.Controls[0], button).Checked = true);
+        string text = Editor;
+        Assert.Contains(part, text);
+        Assert.DoesNotMatch(@"\{\s|</?\s+[a-z]|\$\w+\s\}", text);
+    }
+
+    [Fact]
+    public void TimeHelperGivesADateForALaterTime()
+    {
+        Click("Nav2");
+        app.Ui(() => App.Field<RadioButton>(Panel1.Controls[0], "RadioButton12").Checked = true);
+        Assert.Matches(@"if\(\$dur < 0\)\{\s*return date\(""Y-m-d H:i:s"",\$show_time\);", Editor);
+    }
+
     [Fact]
     public void ListPanelExplainsFieldsFromItsResource()
     {

@@ -189,7 +189,7 @@ namespace Destoon标签管理工具
 		}
 
 		/// <summary>
-		/// Every handler writes to the same shared text box, Destoon标签管理工具.Welvitix.pWin.content, so
+		/// Every handler writes to the same shared text box, Welvitix.pWin.content, so
 		/// that text box must exist before any button is clicked. The handlers ignore sender and
 		/// the Checked state, so they run whenever a button's state changes, whether it is checked
 		/// or unchecked. Clicking a button that is already checked changes nothing and raises no
@@ -198,19 +198,19 @@ namespace Destoon标签管理工具
 		private void RadioButton6_CheckedChanged(object sender, EventArgs e)
 		{
 			string text = "{$head_description}";
-			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
+			Welvitix.pWin.content.Text = text;
 		}
 
 		private void RadioButton1_CheckedChanged(object sender, EventArgs e)
 		{
 			string text = "{template 'header'}";
-			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
+			Welvitix.pWin.content.Text = text;
 		}
 
 		private void RadioButton2_CheckedChanged(object sender, EventArgs e)
 		{
 			string text = "{template 'footer'}";
-			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
+			Welvitix.pWin.content.Text = text;
 		}
 
 		/// <summary>
@@ -220,7 +220,7 @@ namespace Destoon标签管理工具
 		private void RadioButton3_CheckedChanged(object sender, EventArgs e)
 		{
 			string text = "模板放在模板主目录调用方法\r\n{template '模板名'}\r\n\r\n模板放在模板子目录调用方法\r\n{template '模板名', '文件夹'}";
-			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
+			Welvitix.pWin.content.Text = text;
 		}
 
 		/// <summary>
@@ -232,30 +232,30 @@ namespace Destoon标签管理工具
 		private void RadioButton5_CheckedChanged(object sender, EventArgs e)
 		{
 			string text = "{if $seo_title}{$seo_title}{else}{if $head_title}{$head_title}{$DT[seo_delimiter]}{/if}{if $city_sitename}{$city_sitename}{else}{$DT[sitename]}{/if}{/if}";
-			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
+			Welvitix.pWin.content.Text = text;
 		}
 
 		private void RadioButton7_CheckedChanged(object sender, EventArgs e)
 		{
 			string text = "{$head_keywords}";
-			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
+			Welvitix.pWin.content.Text = text;
 		}
 
 		private void RadioButton27_CheckedChanged(object sender, EventArgs e)
 		{
 			string text = "{$seo_title}";
-			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
+			Welvitix.pWin.content.Text = text;
 		}
 
 		private void RadioButton29_CheckedChanged(object sender, EventArgs e)
 		{
 			string text = "{$DT[sitename]}";
-			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
+			Welvitix.pWin.content.Text = text;
 		}
 
 		private void RadioButton8_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{if $head_mobile} \r\n<meta http-equiv=\"mobile-agent\" content=\"format=html5;url={$head_mobile}\">\r\n{/if}";
+			Welvitix.pWin.content.Text = "{if $head_mobile} \r\n<meta http-equiv=\"mobile-agent\" content=\"format=html5;url={$head_mobile}\">\r\n{/if}";
 		}
 
 		/// <summary>
@@ -265,7 +265,7 @@ namespace Destoon标签管理工具
 		private void RadioButton4_CheckedChanged(object sender, EventArgs e)
 		{
 			string text = "<div class=\"menu\">\r\n<ul>\r\n<li{if $moduleid < 4} class=\"menuon\"{/if}><a href = \"{$MODULE[1][linkurl]}\" ><span> 首页 </span></a></li>{loop $MODULE $m}{if $m[ismenu]}<li{if $m[moduleid]==$moduleid} class=\"menuon\"{/if}><a href = \"{$m[linkurl]}\"{if $m[isblank]} target=\"_blank\"{/if}><span{if $m[style]} style=\"color:{$m[style]}; \"{/if}>{$m[name]}</span></a></li>{/if}{/loop}\r\n</ul>\r\n</div>";
-			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
+			Welvitix.pWin.content.Text = text;
 		}
 
 		/// <summary>
@@ -276,27 +276,27 @@ namespace Destoon标签管理工具
 		private void RadioButton30_CheckedChanged(object sender, EventArgs e)
 		{
 			string text = "很多人不知道dt官方的自带的搜索，有下拉频道选择，有关健词下拉提示，统计搜索次数是怎么实现的，下面给大家解说下\r\n首先在模板中加入以下代码\r\n<div id=\"search_tips\" style=\"display: none; \"></div>\r\n\r\n重要的是这个 id=\"search_tips\"  目的是用来加载搜索关健词提示的然后加入这个\r\n<div id=\"search_module\" style=\"display: none; \" onmouseout=\"Dh('search_module'); \" onmouseover=\"Ds('search_module'); \">\r\n{loop $MODULE $m}{if $m[ismenu] && !$m[islink]}<a href=\"javascript: void(0); \" onclick=\"setModule('{$m[moduleid]}', '{$m[name]}')\">{$m[name]}</a>{/if}{/loop}\r\n\r\n</div>\r\n\r\n这是下拉频道选择\r\n然后就是加入搜索框代码\r\n\r\n<form id=\"destoon &#95;search\" action=\"{$MODULE[$searchid][linkurl]}search.php\" onsubmit=\"return Dsearch(1);\">\r\n<input type=\"hidden\" name=\"moduleid\" value=\"{$searchid}\" id=\"destoon&#95;moduleid\"/>\r\n<input type=\"hidden\" name=\"spread\" value=\"0\" id=\"destoon&#95;spread\"/>\r\n<div class=\"head_search\" onmouseover=\"this.className='head_search_on';\" onmouseout=\"this.className='head_search';\">\r\n<div>\r\n<input name=\"kw\" id=\"destoon&#95;kw\" type=\"text\" class=\"search_i\" value=\"{if $kw}{$kw}{else}请输入关键词{/if}\" onfocus=\"if(this.value=='请输入关键词') this.value='';\"{if $DT[search_tips]} onkeyup=\"STip(this.value);\" autocomplete=\"off\"{/if} x-webkit-speech speech/><input type=\"text\" id=\"destoon&#95;select\" class=\"search_m\" value=\"{$MODULE[$searchid][name]}\" readonly onfocus=\"this.blur();\" onclick=\"$('#search_module').fadeIn('fast');\"/><input type=\"submit\" value=\" \" class=\"search_s\"/>\r\n</div>\r\n</div>\r\n</form>\r\n\r\ncss样式大家自己搞定";
-			Destoon标签管理工具.Welvitix.pWin.content.Text = text;
+			Welvitix.pWin.content.Text = text;
 		}
 
 		private void RadioButton10_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "<div class=\"m head_s\" id=\"destoon&#95;space\"></div>\r\n在内容加入收藏时，必须要有这东西 id=\"destoon_space\"";
+			Welvitix.pWin.content.Text = "<div class=\"m head_s\" id=\"destoon&#95;space\"></div>\r\n在内容加入收藏时，必须要有这东西 id=\"destoon_space\"";
 		}
 
 		private void RadioButton37_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$EXT[mobile_url]}";
+			Welvitix.pWin.content.Text = "{$EXT[mobile_url]}";
 		}
 
 		private void RadioButton28_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$DT[telephone]}";
+			Welvitix.pWin.content.Text = "{$DT[telephone]}";
 		}
 
 		private void RadioButton12_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{if $CSS}\r\n{loop $CSS $css}\r\n<link rel=\"stylesheet\" type=\"text/css\" href=\"{DT_SKIN}{$css}.css\"/>\r\n{/loop}\r\n{/if}";
+			Welvitix.pWin.content.Text = "{if $CSS}\r\n{loop $CSS $css}\r\n<link rel=\"stylesheet\" type=\"text/css\" href=\"{DT_SKIN}{$css}.css\"/>\r\n{/loop}\r\n{/if}";
 		}
 
 		/// <summary>
@@ -306,12 +306,12 @@ namespace Destoon标签管理工具
 		/// </summary>
 		private void RadioButton9_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{if !DT_DEBUG}<script type=\"text/javascript\">window.onerror=function(){return true;}</script>{/if}\r\n<script type=\"text/javascript\" src=\"{DT_STATIC}lang/{DT_LANG}/lang.js\"></script>\r\n<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/config.js\"></script>\r\n<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/jquery.js\"></script>\r\n<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/common.js\"></script>\r\n<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/page.js\"></script>\r\n{if $lazy}<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/jquery.lazyload.js\"></script>{/if}\r\n{if $JS}\r\n{loop $JS $js}\r\n<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/{$js}.js\"></script>\r\n{/loop}\r\n{/if}\r\n{php $searchid = ($moduleid > 3 && $MODULE[$moduleid]['ismenu'] && !$MODULE[$moduleid]['islink']) ? $moduleid : 5;}\r\n<script type=\"text/javascript\">\r\n{if $head_mobile && $EXT[mobile_goto]}\r\nGoMobile('{$head_mobile}');\r\n{/if}\r\nvar searchid = {$searchid};\r\n{if $itemid && $DT[anticopy]}\r\ndocument.oncontextmenu=function(e){return false;};\r\ndocument.onselectstart=function(e){return false;};\r\n{/if}\r\n</script>";
+			Welvitix.pWin.content.Text = "{if !DT_DEBUG}<script type=\"text/javascript\">window.onerror=function(){return true;}</script>{/if}\r\n<script type=\"text/javascript\" src=\"{DT_STATIC}lang/{DT_LANG}/lang.js\"></script>\r\n<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/config.js\"></script>\r\n<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/jquery.js\"></script>\r\n<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/common.js\"></script>\r\n<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/page.js\"></script>\r\n{if $lazy}<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/jquery.lazyload.js\"></script>{/if}\r\n{if $JS}\r\n{loop $JS $js}\r\n<script type=\"text/javascript\" src=\"{DT_STATIC}file/script/{$js}.js\"></script>\r\n{/loop}\r\n{/if}\r\n{php $searchid = ($moduleid > 3 && $MODULE[$moduleid]['ismenu'] && !$MODULE[$moduleid]['islink']) ? $moduleid : 5;}\r\n<script type=\"text/javascript\">\r\n{if $head_mobile && $EXT[mobile_goto]}\r\nGoMobile('{$head_mobile}');\r\n{/if}\r\nvar searchid = {$searchid};\r\n{if $itemid && $DT[anticopy]}\r\ndocument.oncontextmenu=function(e){return false;};\r\ndocument.onselectstart=function(e){return false;};\r\n{/if}\r\n</script>";
 		}
 
 		private void RadioButton11_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{DT_SKIN}";
+			Welvitix.pWin.content.Text = "{DT_SKIN}";
 		}
 
 		/// <summary>
@@ -320,17 +320,17 @@ namespace Destoon标签管理工具
 		/// </summary>
 		private void RadioButton32_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{if $MODULE[$moduleid][logo]}{DT_SKIN}image/logo_{$moduleid}.gif{elseif $DT[logo]}{$DT[logo]}{else}{DT_SKIN}image/logo.gif{/if}";
+			Welvitix.pWin.content.Text = "{if $MODULE[$moduleid][logo]}{DT_SKIN}image/logo_{$moduleid}.gif{elseif $DT[logo]}{$DT[logo]}{else}{DT_SKIN}image/logo.gif{/if}";
 		}
 
 		private void RadioButton18_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$DT[copyright]}";
+			Welvitix.pWin.content.Text = "{$DT[copyright]}";
 		}
 
 		private void RadioButton23_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$DT[icpno]}";
+			Welvitix.pWin.content.Text = "{$DT[icpno]}";
 		}
 
 		/// <summary>
@@ -340,22 +340,22 @@ namespace Destoon标签管理工具
 		/// </summary>
 		private void RadioButton22_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "<script type=\"text/javascript\">\r\n{if $destoon&#95;task}\r\nshow_task('{$destoon&#95;task}');\r\n{else}\r\n{php include DT_ROOT.'/api/task.inc.php';}\r\n{/if}\r\n{if $lazy}$(function(){$(\"img\").lazyload();});{/if}\r\n</script>";
+			Welvitix.pWin.content.Text = "<script type=\"text/javascript\">\r\n{if $destoon&#95;task}\r\nshow_task('{$destoon&#95;task}');\r\n{else}\r\n{php include DT_ROOT.'/api/task.inc.php';}\r\n{/if}\r\n{if $lazy}$(function(){$(\"img\").lazyload();});{/if}\r\n</script>";
 		}
 
 		private void RadioButton33_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "<!--{tag(\"table=webpage&condition=item=1&areaid=$cityid&order=listorder desc,itemid desc&template=list-webpage\")}-->";
+			Welvitix.pWin.content.Text = "<!--{tag(\"table=webpage&condition=item=1&areaid=$cityid&order=listorder desc,itemid desc&template=list-webpage\")}-->";
 		}
 
 		private void RadioButton17_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{extendurl('link')}";
+			Welvitix.pWin.content.Text = "{extendurl('link')}";
 		}
 
 		private void RadioButton36_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[7][linkurl]}{rewrite('price.php?product=all')}";
+			Welvitix.pWin.content.Text = "{$MODULE[7][linkurl]}{rewrite('price.php?product=all')}";
 		}
 
 		/// <summary>
@@ -364,32 +364,32 @@ namespace Destoon标签管理工具
 		/// </summary>
 		private void RadioButton35_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{if $EXT[ad_enable]} | <a href=\"{$EXT[ad_url]}\">广告服务</a>{/if}{if $EXT[gift_enable]} | <a href=\"{$EXT[gift_url]}\">积分换礼</a>{/if}{if $EXT[guestbook_enable]} | <a href=\"{$EXT[guestbook_url]}\">网站留言</a>{/if}{if $EXT[feed_enable]} | <a href=\"{$EXT[feed_url]}\">RSS订阅</a>{/if}{if $DT[icpno]} | <a href=\"http://www.miibeian.gov.cn\" target=\"_blank\" rel=\"nofollow\">{$DT[icpno]}</a>{/if}";
+			Welvitix.pWin.content.Text = "{if $EXT[ad_enable]} | <a href=\"{$EXT[ad_url]}\">广告服务</a>{/if}{if $EXT[gift_enable]} | <a href=\"{$EXT[gift_url]}\">积分换礼</a>{/if}{if $EXT[guestbook_enable]} | <a href=\"{$EXT[guestbook_url]}\">网站留言</a>{/if}{if $EXT[feed_enable]} | <a href=\"{$EXT[feed_url]}\">RSS订阅</a>{/if}{if $DT[icpno]} | <a href=\"http://www.miibeian.gov.cn\" target=\"_blank\" rel=\"nofollow\">{$DT[icpno]}</a>{/if}";
 		}
 
 		private void RadioButton25_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{if extend_setting('feed_enable')} | <a href=\"{extendurl('feed')}\">RSS订阅</a>{/if}";
+			Welvitix.pWin.content.Text = "{if extend_setting('feed_enable')} | <a href=\"{extendurl('feed')}\">RSS订阅</a>{/if}";
 		}
 
 		private void RadioButton16_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{extendurl('guestbook')}";
+			Welvitix.pWin.content.Text = "{extendurl('guestbook')}";
 		}
 
 		private void RadioButton24_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{extendurl('ad')}";
+			Welvitix.pWin.content.Text = "{extendurl('ad')}";
 		}
 
 		private void RadioButton13_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{extendurl('spread')}";
+			Welvitix.pWin.content.Text = "{extendurl('spread')}";
 		}
 
 		private void RadioButton14_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{extendurl('vote')}";
+			Welvitix.pWin.content.Text = "{extendurl('vote')}";
 		}
 
 		/// <summary>
@@ -398,57 +398,57 @@ namespace Destoon标签管理工具
 		/// </summary>
 		private void RadioButton59_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{DT_PATH}";
+			Welvitix.pWin.content.Text = "{DT_PATH}";
 		}
 
 		private void RadioButton61_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{VIP}";
+			Welvitix.pWin.content.Text = "{VIP}";
 		}
 
 		private void RadioButton19_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$DT[money_name]}";
+			Welvitix.pWin.content.Text = "{$DT[money_name]}";
 		}
 
 		private void RadioButton21_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$DT[money_unit]}";
+			Welvitix.pWin.content.Text = "{$DT[money_unit]}";
 		}
 
 		private void RadioButton20_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$DT[credit_name]}";
+			Welvitix.pWin.content.Text = "{$DT[credit_name]}";
 		}
 
 		private void RadioButton31_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$DT[credit_unit]}";
+			Welvitix.pWin.content.Text = "{$DT[credit_unit]}";
 		}
 
 		private void RadioButton48_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{if $DT[city]}<li class=\"h_city\">[<span id=\"destoon&#95;city\">{$city_name}</span>] <a href=\"{DT_PATH}api/city.php\" title=\"点击切换城市\" rel=\"nofollow\">切换</a></li>{/if}";
+			Welvitix.pWin.content.Text = "{if $DT[city]}<li class=\"h_city\">[<span id=\"destoon&#95;city\">{$city_name}</span>] <a href=\"{DT_PATH}api/city.php\" title=\"点击切换城市\" rel=\"nofollow\">切换</a></li>{/if}";
 		}
 
 		private void RadioButton58_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$kw}";
+			Welvitix.pWin.content.Text = "{$kw}";
 		}
 
 		private void RadioButton60_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$DT_TIME}";
+			Welvitix.pWin.content.Text = "{$DT_TIME}";
 		}
 
 		private void RadioButton57_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$DT_IP}";
+			Welvitix.pWin.content.Text = "{$DT_IP}";
 		}
 
 		private void RadioButton56_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$DT_URL}";
+			Welvitix.pWin.content.Text = "{$DT_URL}";
 		}
 
 		/// <summary>
@@ -458,97 +458,97 @@ namespace Destoon标签管理工具
 		/// </summary>
 		private void RadioButton47_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "$DT_PRE  模板中用不到，主要用于二次开发php中使用";
+			Welvitix.pWin.content.Text = "$DT_PRE  模板中用不到，主要用于二次开发php中使用";
 		}
 
 		private void RadioButton45_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "$forward";
+			Welvitix.pWin.content.Text = "$forward";
 		}
 
 		private void RadioButton55_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$page}";
+			Welvitix.pWin.content.Text = "{$page}";
 		}
 
 		private void RadioButton44_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$moduleid}";
+			Welvitix.pWin.content.Text = "{$moduleid}";
 		}
 
 		private void RadioButton54_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$catid}";
+			Welvitix.pWin.content.Text = "{$catid}";
 		}
 
 		private void RadioButton43_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$areaid}";
+			Welvitix.pWin.content.Text = "{$areaid}";
 		}
 
 		private void RadioButton63_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$itemid}";
+			Welvitix.pWin.content.Text = "{$itemid}";
 		}
 
 		private void RadioButton42_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "$EXT  数组，模板中调用方法为 {$EXT[字段名]}";
+			Welvitix.pWin.content.Text = "$EXT  数组，模板中调用方法为 {$EXT[字段名]}";
 		}
 
 		private void RadioButton53_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "$DT 这是一个数组，使用调用具体使用方法为  {$DT[字段名]}";
+			Welvitix.pWin.content.Text = "$DT 这是一个数组，使用调用具体使用方法为  {$DT[字段名]}";
 		}
 
 		private void RadioButton41_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "$dc";
+			Welvitix.pWin.content.Text = "$dc";
 		}
 
 		private void RadioButton40_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "$db";
+			Welvitix.pWin.content.Text = "$db";
 		}
 
 		private void RadioButton39_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "$ARE";
+			Welvitix.pWin.content.Text = "$ARE";
 		}
 
 		private void RadioButton38_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "$CAT";
+			Welvitix.pWin.content.Text = "$CAT";
 		}
 
 		private void RadioButton62_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "$cityid";
+			Welvitix.pWin.content.Text = "$cityid";
 		}
 
 		private void RadioButton51_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "$MODULE  数组，模板中调用方法为 {$MODULE[模块id][字段]}  调用的是destoon &#95;module 表里的信息，非模块设置";
+			Welvitix.pWin.content.Text = "$MODULE  数组，模板中调用方法为 {$MODULE[模块id][字段]}  调用的是destoon &#95;module 表里的信息，非模块设置";
 		}
 
 		private void RadioButton52_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "$MOD 数组，仅模块内部存在，二开时php中使用，模板中用不到。";
+			Welvitix.pWin.content.Text = "$MOD 数组，仅模块内部存在，二开时php中使用，模板中用不到。";
 		}
 
 		private void RadioButton46_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[2][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[2][linkurl]}";
 		}
 
 		private void RadioButton50_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[5][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[5][linkurl]}";
 		}
 
 		private void RadioButton49_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[6][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[6][linkurl]}";
 		}
 
 		/// <summary>
@@ -558,72 +558,72 @@ namespace Destoon标签管理工具
 		/// </summary>
 		private void RadioButton95_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[3][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[3][linkurl]}";
 		}
 
 		private void RadioButton94_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[7][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[7][linkurl]}";
 		}
 
 		private void RadioButton91_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[10][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[10][linkurl]}";
 		}
 
 		private void RadioButton96_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[9][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[9][linkurl]}";
 		}
 
 		private void RadioButton93_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[11][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[11][linkurl]}";
 		}
 
 		private void RadioButton90_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[8][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[8][linkurl]}";
 		}
 
 		private void RadioButton92_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[12][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[12][linkurl]}";
 		}
 
 		private void RadioButton89_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[13][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[13][linkurl]}";
 		}
 
 		private void RadioButton87_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[14][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[14][linkurl]}";
 		}
 
 		private void RadioButton88_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[15][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[15][linkurl]}";
 		}
 
 		private void RadioButton86_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[4][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[4][linkurl]}";
 		}
 
 		private void RadioButton85_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[21][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[21][linkurl]}";
 		}
 
 		private void RadioButton83_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[18][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[18][linkurl]}";
 		}
 
 		private void RadioButton64_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[17][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[17][linkurl]}";
 		}
 
 		/// <summary>
@@ -632,27 +632,27 @@ namespace Destoon标签管理工具
 		/// </summary>
 		private void RadioButton81_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[模块id][linkurl]}";
+			Welvitix.pWin.content.Text = "{$MODULE[模块id][linkurl]}";
 		}
 
 		private void RadioButton15_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{extendurl('link')} {rewrite('index.php?action=reg')}";
+			Welvitix.pWin.content.Text = "{extendurl('link')} {rewrite('index.php?action=reg')}";
 		}
 
 		private void RadioButton26_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{extendurl('announce')}";
+			Welvitix.pWin.content.Text = "{extendurl('announce')}";
 		}
 
 		private void RadioButton34_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[4][linkurl]}{rewrite('news.php?more=1')}";
+			Welvitix.pWin.content.Text = "{$MODULE[4][linkurl]}{rewrite('news.php?more=1')}";
 		}
 
 		private void RadioButton84_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$EXT[mobile_url]}";
+			Welvitix.pWin.content.Text = "{$EXT[mobile_url]}";
 		}
 
 		/// <summary>
@@ -661,142 +661,142 @@ namespace Destoon标签管理工具
 		/// </summary>
 		private void RadioButton82_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[2][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[2][name]}";
 		}
 
 		private void RadioButton78_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[4][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[4][name]}";
 		}
 
 		private void RadioButton68_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[6][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[6][name]}";
 		}
 
 		private void RadioButton73_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[8][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[8][name]}";
 		}
 
 		private void RadioButton71_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[10][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[10][name]}";
 		}
 
 		private void RadioButton74_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[12][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[12][name]}";
 		}
 
 		private void RadioButton70_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[13][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[13][name]}";
 		}
 
 		private void RadioButton66_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[14][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[14][name]}";
 		}
 
 		private void RadioButton75_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[11][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[11][name]}";
 		}
 
 		private void RadioButton77_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[15][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[15][name]}";
 		}
 
 		private void RadioButton65_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[9][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[9][name]}";
 		}
 
 		private void RadioButton67_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[16][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[16][name]}";
 		}
 
 		private void RadioButton69_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[7][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[7][name]}";
 		}
 
 		private void RadioButton76_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[17][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[17][name]}";
 		}
 
 		private void RadioButton80_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[5][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[5][name]}";
 		}
 
 		private void RadioButton72_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[18][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[18][name]}";
 		}
 
 		private void RadioButton79_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[3][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[3][name]}";
 		}
 
 		private void RadioButton101_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{$MODULE[21][name]}";
+			Welvitix.pWin.content.Text = "{$MODULE[21][name]}";
 		}
 
 		private void RadioButton100_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{DT_ROOT}";
+			Welvitix.pWin.content.Text = "{DT_ROOT}";
 		}
 
 		private void RadioButton98_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{DT_SKIN}";
+			Welvitix.pWin.content.Text = "{DT_SKIN}";
 		}
 
 		private void RadioButton105_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "DT_DOMAIN  模板中用不到";
+			Welvitix.pWin.content.Text = "DT_DOMAIN  模板中用不到";
 		}
 
 		private void RadioButton106_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "DT_CACHE  模板中用不到";
+			Welvitix.pWin.content.Text = "DT_CACHE  模板中用不到";
 		}
 
 		private void RadioButton97_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{DT_CHARSET}";
+			Welvitix.pWin.content.Text = "{DT_CHARSET}";
 		}
 
 		private void RadioButton99_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{DT_STATIC}";
+			Welvitix.pWin.content.Text = "{DT_STATIC}";
 		}
 
 		private void RadioButton102_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{DT_KEY}";
+			Welvitix.pWin.content.Text = "{DT_KEY}";
 		}
 
 		private void RadioButton103_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{DT_LANG}";
+			Welvitix.pWin.content.Text = "{DT_LANG}";
 		}
 
 		private void RadioButton104_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "DT_ADMIN 这个模板中用不到，主要用于dt后台的二次开发";
+			Welvitix.pWin.content.Text = "DT_ADMIN 这个模板中用不到，主要用于dt后台的二次开发";
 		}
 
 		private void RadioButton107_CheckedChanged(object sender, EventArgs e)
 		{
-			Destoon标签管理工具.Welvitix.pWin.content.Text = "{DT_VERSION}";
+			Welvitix.pWin.content.Text = "{DT_VERSION}";
 		}
 
 		/// <summary>

@@ -21,7 +21,7 @@ namespace Destoon标签管理工具
         /// </summary>
         xitong Xitong = new xitong();
         changyong Changyong = new changyong();
-        extend Extent = new extend();
+        extend Extend = new extend();
         function Function = new function();
         leibiao Leibiao = new leibiao();
         leirong Leirong = new leirong();
@@ -236,14 +236,14 @@ namespace Destoon标签管理工具
             BtCopy.Visible = true;
             panel1.Visible = true;
             groupBox1.Visible = true;
-            if (Extent != null)
+            if (Extend != null)
             {
                 panel1.Controls.Clear();
-                Extent.TopLevel = false;
-                Extent.FormBorderStyle = FormBorderStyle.None;
-                Extent.Dock = DockStyle.Fill;
-                panel1.Controls.Add(Extent);
-                Extent.Show();
+                Extend.TopLevel = false;
+                Extend.FormBorderStyle = FormBorderStyle.None;
+                Extend.Dock = DockStyle.Fill;
+                panel1.Controls.Add(Extend);
+                Extend.Show();
             }
         }
 

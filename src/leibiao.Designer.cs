@@ -1031,7 +1031,6 @@ namespace Destoon标签管理工具
         private System.Windows.Forms.RadioButton RadioButton64;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.GroupBox groupBox6;
-        private System.Windows.Forms.RadioButton radioButton1;
         private System.Windows.Forms.RadioButton radioButton60;
         private System.Windows.Forms.RadioButton radioButton61;
         private System.Windows.Forms.RadioButton radioButton62;
